@@ -6,11 +6,9 @@ using Android.Widget;
 using Android.OS;
 using Android.Graphics;
 using Android.Util;
-using Android.Media;
 
 using Java.Net;
 
-using Android.Hardware;
 using Android.Content;
 using Java.Lang;
 using Java.IO;

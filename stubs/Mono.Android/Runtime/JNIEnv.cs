@@ -90,6 +90,7 @@ namespace Android.Runtime
 
 		public static IntPtr NewObject (IntPtr klass, IntPtr constructor, params JValue[] args) { return NewHandle (); }
 		public static IntPtr CreateInstance (Type type, string signature, params JValue[] args) { return NewHandle (); }
+		public static IntPtr CreateInstance (string jniClassName, string signature, params JValue[] args) { return NewHandle (); }
 		public static IntPtr GetObjectClass (IntPtr instance) { return NewHandle (); }
 		public static bool IsInstanceOf (IntPtr instance, IntPtr klass) { return instance != IntPtr.Zero; }
 		public static string GetClassNameFromInstance (IntPtr instance)
@@ -124,7 +125,9 @@ namespace Android.Runtime
 
 		public static IntPtr NewArray<T> (T[] array) { return array == null ? IntPtr.Zero : NewHandle (); }
 		public static void CopyArray<T> (IntPtr source, T[] destination) { }
+		public static void CopyArray<T> (T[] source, IntPtr destination) { }
 		public static T[] GetArray<T> (IntPtr array) { return null; }
+		public static Array GetArray (IntPtr array, JniHandleOwnership transfer, Type elementType) { return null; }
 
 		public static void CallVoidMethod (IntPtr instance, IntPtr method, params JValue[] args) { Called (instance, method); }
 		public static void CallNonvirtualVoidMethod (IntPtr instance, IntPtr klass, IntPtr method, params JValue[] args) { Called (instance, method); }

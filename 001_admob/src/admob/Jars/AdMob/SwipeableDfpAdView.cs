@@ -12,7 +12,7 @@ using Java.Lang;
 namespace Com.Google.Ads.Doubleclick
 {
 	[global::Android.Runtime.Register("com/google/ads/doubleclick/SwipeableDfpAdView", DoNotGenerateAcw=true)]
-	public class SwipeableDfpAdView : global::Com.Google.Ads.DfpAdView {
+	public class SwipeableDfpAdView : global::Com.Google.Ads.Doubleclick.DfpAdView {
 		internal static new IntPtr java_class_handle;
 		internal static new IntPtr class_ref {
 			get {

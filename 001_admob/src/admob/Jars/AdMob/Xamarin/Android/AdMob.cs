@@ -130,18 +130,18 @@ namespace Com.Google.Ads.Doubleclick
 					JniHandleOwnership.TransferLocalRef);
 		}
 
-		public event EventHandler<global::Com.Google.Ads.Doubleclick.AppEventEventArgs> AppEvent {
+		public event EventHandler<global::Com.Google.Ads.AppEventEventArgs> AppEvent {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Google.Ads.IAppEventListener, global::Com.Google.Ads.Doubleclick.IAppEventListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Google.Ads.IAppEventListener, global::Com.Google.Ads.IAppEventListenerImplementor>(
 						ref weak_implementor_SetAppEventListener,
 						__CreateIAppEventListenerImplementor,
 						SetAppEventListener,
 						__h => __h.Handler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Google.Ads.IAppEventListener, global::Com.Google.Ads.Doubleclick.IAppEventListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Google.Ads.IAppEventListener, global::Com.Google.Ads.IAppEventListenerImplementor>(
 						ref weak_implementor_SetAppEventListener,
-						global::Com.Google.Ads.Doubleclick.IAppEventListenerImplementor.__IsEmpty,
+						global::Com.Google.Ads.IAppEventListenerImplementor.__IsEmpty,
 						__v => SetAppEventListener (null),
 						__h => __h.Handler -= value);
 			}
@@ -266,9 +266,9 @@ namespace Com.Google.Ads.Doubleclick
 		}
 		global::System.WeakReference weak_implementor_SetAppEventListener;
 
-		global::Com.Google.Ads.Doubleclick.IAppEventListenerImplementor __CreateIAppEventListenerImplementor ()
+		global::Com.Google.Ads.IAppEventListenerImplementor __CreateIAppEventListenerImplementor ()
 		{
-			return new global::Com.Google.Ads.Doubleclick.IAppEventListenerImplementor (this);
+			return new global::Com.Google.Ads.IAppEventListenerImplementor (this);
 		}
 
 		static Delegate cb_setSupportedAdSizes_arrayLcom_google_ads_AdSize_;
