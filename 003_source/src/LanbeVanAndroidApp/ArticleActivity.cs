@@ -19,6 +19,7 @@ namespace Almevia.Framework.News.UI
 	using Android.Graphics;
 	using Android.Views.Animations;
 	
+	[Activity (Label = "Daily Lantern", ClearTaskOnLaunch = true, WindowSoftInputMode = SoftInput.StateHidden)]
 	public class ArticleActivity : FragmentActivity
 	{
 		private const string articleRetrieveUrl = "http://lanbevanapi.example/v1/items?t=YOUR_API_TOKEN&fields=id,cat,title,story,published,modified,mmedia/Home/GetArticle?title=";

@@ -12,17 +12,13 @@ namespace Almevia.Framework.News.UI
 	using Almevia.Framework.Images;
 	using Almevia.Framework.News.UI.Fragments;
 	using Almevia.Framework.Utilities;
-	using Almevia.Framework.Social;
 	using Android.Net;
 	using Android.Content.Res;
 	using Almevia.Framework.News.DAL;
 	using System.Json;
-	using Almevia.Framework.Social.Facebook;
 	using Java.Lang;
 	
 	using Android.Provider;
-	using Android.Telephony;
-	using Android.Telephony.Gsm;
 
 
 

@@ -14,7 +14,6 @@ using Android.Views.Animations;
 
 using Java.Net;
 using JavaURI = Java.Net.URI;
-using Java.Security;
 
 using Almevia.Framework;
 using Almevia.Framework.Utilities;
@@ -43,7 +42,7 @@ namespace com.mobile.lanbevan
 		private static string LogTag = typeof(MainApp).Name;
 		
         private static SpecialQueue<AnimAction> AnimationQueue = new SpecialQueue<AnimAction>();
-        private static List<TopicFragment> TopicAnimationQueue = new List<TopicFragment>();
+        private static List<ITopicSlideShow> TopicAnimationQueue = new List<ITopicSlideShow>();
         private static bool animationThreadStarted = false;
         private static Thread _animThread;
 
@@ -118,7 +117,7 @@ namespace com.mobile.lanbevan
 			
 		    try
 			{
-				ResourceIdManager.UpdateIdValues();
+				Almevia.Framework.News.ResourceIdManager.UpdateIdValues();
 
 				APL.APL.Setup(this);
                 Globals.FadeInAnimation = AnimationUtils.LoadAnimation(Globals.AppInstance, Resource.Animation.editable_collapse);
@@ -182,7 +181,7 @@ namespace com.mobile.lanbevan
         /// Dequeue the topic animation.
         /// </summary>
         /// <param name="topicFragment">topic to remove.</param>
-        public static void DequeueTopicAnimation(TopicFragment topicFragment)
+        public static void DequeueTopicAnimation(ITopicSlideShow topicFragment)
         {
             lock (TopicAnimationQueue)
             {
@@ -201,7 +200,7 @@ namespace com.mobile.lanbevan
         /// Queues up a topic-fragment for animation. Starts the animation thread if not already started.
         /// </summary>
         /// <param name="topicFragment">topicFragment to animate.</param>
-        public static void QueueUpTopicAnimation(TopicFragment topicFragment)
+        public static void QueueUpTopicAnimation(ITopicSlideShow topicFragment)
         {
             lock (TopicAnimationQueue)
             {
@@ -226,7 +225,7 @@ namespace com.mobile.lanbevan
                         {
                             lock (TopicAnimationQueue)
                             {
-                                foreach (TopicFragment aTopicAnimationItem in TopicAnimationQueue)
+                                foreach (ITopicSlideShow aTopicAnimationItem in TopicAnimationQueue)
                                 {
                                     if (aTopicAnimationItem != null)
                                     {

@@ -183,3 +183,13 @@ namespace Java.Lang
 		}
 	}
 }
+
+namespace Java.Lang
+{
+	public class IllegalStateException : RuntimeException
+	{
+		public IllegalStateException (string message) : base (message)
+		{
+		}
+	}
+}

@@ -9,7 +9,8 @@ using Android.OS;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Ralvotia;
+using com.mobile.lanbevan;
+using Ralvotia = com.mobile.lanbevan;
 using Almevia.Framework;
 using Almevia.Framework.Images;
 using Almevia.Framework.News.DAL;
@@ -19,7 +20,7 @@ using com.mobile.ralvotia.UI.Adapters;
 
 namespace com.mobile.ralvotia.UI.Fragments
 {
-    public class TopicFragment : Android.Support.V4.App.Fragment
+    public class TopicFragment : Android.Support.V4.App.Fragment, ITopicSlideShow
     {
         public string Title { get; set; }
         private const string KEY_CONTENT = "TestFragment:Content";
@@ -33,7 +34,7 @@ namespace com.mobile.ralvotia.UI.Fragments
         private LinearLayout listParent;
         private TextView topicTitle;
 
-        public DateTime LastPlayedSlide;
+        public DateTime LastPlayedSlide { get; set; }
 
         private Thread _slideShowThread;
 

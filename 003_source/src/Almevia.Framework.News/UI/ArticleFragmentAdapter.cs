@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Support.V4.App;
 using Android.Support.V4.View;
-using Android.Support.V4.Widget;
 using Android.Support.V4.Content;
 using Android.Views;
 using Android.Widget;

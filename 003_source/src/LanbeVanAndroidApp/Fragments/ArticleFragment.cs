@@ -17,7 +17,6 @@ namespace Almevia.Framework.News.UI.Fragments
 	using Almevia.Framework.News.UI.Fragments;
 	using Almevia.Framework.Utilities;
 	using System.Collections.Generic;
-	using Almevia.Framework.Social;
 	using Android.Net;
 	using Android.Content.Res;
 	using Almevia.Framework.News.DAL;
@@ -213,6 +212,7 @@ namespace Almevia.Framework.News.UI.Fragments
 			}
 			
 			View view = LayoutInflater.From(Activity).Inflate(Resource.Layout.ArticleFragment, null);
+			SetHasOptionsMenu(true);
 			
 			adView = view.FindViewById<Com.Google.Ads.AdView>(Resource.Id.ad);
 			Com.Google.Ads.AdRequest request = new Com.Google.Ads.AdRequest();

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Threading;
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.Graphics;
 using Android.Net;
 using Android.OS;
@@ -470,6 +471,7 @@ namespace com.mobile.lanbevan
                                 FragmentAdapter = new MainFragmentAdapter(SupportFragmentManager);
                                 ViewPager.Adapter = FragmentAdapter;
                                 PageIndicator.SetViewPager(ViewPager);
+                                PageIndicator.SetOnPageChangeListener(new PageChangeListener(this));
                                 if (Globals.CurrentTab != -1)
                                     ViewPager.SetCurrentItem(Globals.CurrentTab, false);
                             }));

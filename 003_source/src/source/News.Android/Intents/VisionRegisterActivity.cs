@@ -10,11 +10,8 @@ using Android.OS;
 using Android.Widget;
 using System.Linq;
 using Almevia.Framework.News.DAL;
-using Almevia.Framework.Widgets;
 using AccountManager = System.Linq.Enumerable;
 using Almevia.Framework.Utilities;
-using Almevia.Framework.Setup;
-using StringUtils = Almevia.Framework.Utilities.StringUtils;
 using Almevia.Framework.News.Utilities;
 
 namespace Almevia.Framework.News.UI
@@ -115,7 +112,16 @@ namespace Almevia.Framework.News.UI
 	    } 
 	    
 	    private void Submit(){
-	    	
+	    	bool withPhoto = _imageFile != null && _imageFile.Exists();
+	    	Intent report = new Intent(Intent.ActionSend);
+	    	report.SetType(withPhoto ? "image/jpeg" : "text/plain");
+	    	report.PutExtra(Intent.ExtraSubject, "Daily Gazette report");
+	    	report.PutExtra(Intent.ExtraText, FindViewById<EditText>(Resource.Id.editTextComment).Text);
+	    	if (withPhoto)
+	    		report.PutExtra(Intent.ExtraStream, Android.Net.Uri.FromFile(_imageFile));
+	    	StartActivity(Intent.CreateChooser(report, "Send Report"));
+	    	Toast.MakeText(this, "Report sent", ToastLength.Long).Show();
+	    	Finish();
 	    }
 	    
 	     public string GetRealPathFromURI(Android.Net.Uri contentUri)

@@ -7,11 +7,8 @@ using Android.Widget;
 using System.Linq;
 using System.Collections.Generic;
 using Almevia.Framework.News.DAL;
-using Almevia.Framework.CouchBase;
 using Almevia.Framework.Utilities;
-using Almevia.Framework.Setup;
 using Almevia.Framework.News.UI;
-using StringUtils = Almevia.Framework.Utilities.StringUtils;
 using Almevia.Framework.Images;
 
 namespace Almevia.Framework.News.UI

@@ -7,7 +7,6 @@ using Android.Content;
 using Android.Widget;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Graphics.Drawables.Shapes;
 using Android.App;
 using Android.Views;
 using Almevia.Framework.News.UI.Fragments;

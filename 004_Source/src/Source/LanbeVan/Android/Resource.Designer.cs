@@ -1,5 +1,7 @@
 #pragma warning disable 1591
 
+[assembly: global::Android.Runtime.ResourceDesignerAttribute("com.mobile.lanbevan.Resource", IsApplication=true)]
+
 namespace com.mobile.lanbevan {
 	
 	
@@ -389,6 +391,12 @@ namespace com.mobile.lanbevan {
 		}
 
 		public class Animation {
+			
+			// aapt resource value: 0x7f040007
+			public const int editable_collapse = 2130968583;
+			
+			// aapt resource value: 0x7f040008
+			public const int editable_extend = 2130968584;
 			
 			// aapt resource value: 0x7f040000
 			public const int fade_in = 2130968576;
@@ -972,8 +980,14 @@ namespace com.mobile.lanbevan {
 			// aapt resource value: 0x7f020008
 			public const int actionbar_compat_separator = 2130837512;
 			
+			// aapt resource value: 0x7f020030
+			public const int ad_bkg = 2130837552;
+			
 			// aapt resource value: 0x7f020009
 			public const int AdvertiseHere = 2130837513;
+			
+			// aapt resource value: 0x7f020031
+			public const int app_icon = 2130837553;
 			
 			// aapt resource value: 0x7f02000a
 			public const int background_noise = 2130837514;
@@ -1037,6 +1051,9 @@ namespace com.mobile.lanbevan {
 			
 			// aapt resource value: 0x7f02001e
 			public const int no_image = 2130837534;
+			
+			// aapt resource value: 0x7f020032
+			public const int no_photo_icon = 2130837554;
 			
 			// aapt resource value: 0x7f02001f
 			public const int nv = 2130837535;
@@ -1102,8 +1119,62 @@ namespace com.mobile.lanbevan {
 			// aapt resource value: 0x7f050020
 			public const int AboutWebView = 2131034144;
 			
+			// aapt resource value: 0x7f050069
+			public const int adView = 2131034217;
+			
+			// aapt resource value: 0x7f050076
+			public const int browser = 2131034230;
+			
+			// aapt resource value: 0x7f05006c
+			public const int buttonMenu = 2131034220;
+			
+			// aapt resource value: 0x7f05006d
+			public const int buttonReport = 2131034221;
+			
+			// aapt resource value: 0x7f05006a
+			public const int buttonSearch = 2131034218;
+			
+			// aapt resource value: 0x7f05007e
+			public const int feedItemGrid = 2131034238;
+			
+			// aapt resource value: 0x7f050070
+			public const int imageView = 2131034224;
+			
+			// aapt resource value: 0x7f050077
+			public const int innerLayout1 = 2131034231;
+			
+			// aapt resource value: 0x7f050078
+			public const int innerLayout2 = 2131034232;
+			
+			// aapt resource value: 0x7f05007c
+			public const int item_image = 2131034236;
+			
+			// aapt resource value: 0x7f05007a
+			public const int l1 = 2131034234;
+			
+			// aapt resource value: 0x7f05007b
+			public const int l2 = 2131034235;
+			
+			// aapt resource value: 0x7f050071
+			public const int listViewTopic = 2131034225;
+			
+			// aapt resource value: 0x7f050065
+			public const int llViewSwitcherAd1 = 2131034213;
+			
+			// aapt resource value: 0x7f050066
+			public const int llViewSwitcherAd2 = 2131034214;
+			
+			// aapt resource value: 0x7f05006b
+			public const int loadingProgressBar = 2131034219;
+			
+			// aapt resource value: 0x7f050072
+			public const int main_viewSwitcher = 2131034226;
+			
 			// aapt resource value: 0x7f050050
 			public const int Menu = 2131034192;
+			
+			// aapt resource value: 0x7f050079
+			public const int recipeImage = 2131034233;
 			
 			// aapt resource value: 0x7f05004f
 			public const int Report = 2131034191;
@@ -1372,6 +1443,15 @@ namespace com.mobile.lanbevan {
 			// aapt resource value: 0x7f050001
 			public const int tablet = 2131034113;
 			
+			// aapt resource value: 0x7f050073
+			public const int test_image = 2131034227;
+			
+			// aapt resource value: 0x7f050075
+			public const int test_subtitle = 2131034229;
+			
+			// aapt resource value: 0x7f050074
+			public const int test_text = 2131034228;
+			
 			// aapt resource value: 0x7f050047
 			public const int textProgress = 2131034183;
 			
@@ -1381,14 +1461,35 @@ namespace com.mobile.lanbevan {
 			// aapt resource value: 0x7f05002d
 			public const int textView1 = 2131034157;
 			
+			// aapt resource value: 0x7f05006f
+			public const int textViewBottom = 2131034223;
+			
+			// aapt resource value: 0x7f050068
+			public const int titles = 2131034216;
+			
 			// aapt resource value: 0x7f05001d
 			public const int top = 2131034141;
+			
+			// aapt resource value: 0x7f05007d
+			public const int topicGridviewParent = 2131034237;
+			
+			// aapt resource value: 0x7f050080
+			public const int topicTitle = 2131034240;
 			
 			// aapt resource value: 0x7f05001a
 			public const int triangle = 2131034138;
 			
 			// aapt resource value: 0x7f05001b
 			public const int underline = 2131034139;
+			
+			// aapt resource value: 0x7f050067
+			public const int viewpager = 2131034215;
+			
+			// aapt resource value: 0x7f05007f
+			public const int viewSwitcher = 2131034239;
+			
+			// aapt resource value: 0x7f05006e
+			public const int viewSwitcherAd1 = 2131034222;
 			
 			// aapt resource value: 0x7f050030
 			public const int webView = 2131034160;
@@ -1473,6 +1574,12 @@ namespace com.mobile.lanbevan {
 			// aapt resource value: 0x7f030009
 			public const int custom_data_view = 2130903049;
 			
+			// aapt resource value: 0x7f030020
+			public const int feed_item = 2130903072;
+			
+			// aapt resource value: 0x7f03001f
+			public const int feed_item_scoller = 2130903071;
+			
 			// aapt resource value: 0x7f03000a
 			public const int Help = 2130903050;
 			
@@ -1481,6 +1588,12 @@ namespace com.mobile.lanbevan {
 			
 			// aapt resource value: 0x7f03000c
 			public const int HorizontalScrollableSection = 2130903052;
+			
+			// aapt resource value: 0x7f03001d
+			public const int LayoutCell = 2130903069;
+			
+			// aapt resource value: 0x7f030019
+			public const int LoadingPage = 2130903065;
 			
 			// aapt resource value: 0x7f03000d
 			public const int Main = 2130903053;
@@ -1497,8 +1610,14 @@ namespace com.mobile.lanbevan {
 			// aapt resource value: 0x7f030011
 			public const int NewDesignTopicArticle = 2130903057;
 			
+			// aapt resource value: 0x7f03001a
+			public const int NewMain = 2130903066;
+			
 			// aapt resource value: 0x7f030012
 			public const int NewReport = 2130903058;
+			
+			// aapt resource value: 0x7f03001e
+			public const int news_list_screen = 2130903070;
 			
 			// aapt resource value: 0x7f030013
 			public const int Privacy = 2130903059;
@@ -1511,6 +1630,12 @@ namespace com.mobile.lanbevan {
 			
 			// aapt resource value: 0x7f030016
 			public const int Terms = 2130903062;
+			
+			// aapt resource value: 0x7f03001c
+			public const int TestCellView = 2130903068;
+			
+			// aapt resource value: 0x7f03001b
+			public const int TestFragment = 2130903067;
 			
 			// aapt resource value: 0x7f030017
 			public const int TopicFragment = 2130903063;
@@ -1530,6 +1655,9 @@ namespace com.mobile.lanbevan {
 			
 			// aapt resource value: 0x7f0d0000
 			public const int activity_main = 2131558400;
+			
+			// aapt resource value: 0x7f0d0002
+			public const int main_menu = 2131558402;
 			
 			// aapt resource value: 0x7f0d0001
 			public const int popup = 2131558401;

@@ -6,13 +6,11 @@ using Android.Support.V4.View;
 using Android.Graphics;
 using Android.Util;
 using Android.Views;
-using Com.Astuetz;
 using Almevia.Framework;
 using Almevia.Framework.News;
 using Almevia.Framework.News.DAL;
 using Almevia.Framework.Utilities;
 using Java.Lang;
-using Com.Admob.Android.Ads;
 using com.mobile.ralvotia.UI.Fragments;
 
 namespace com.mobile.ralvotia.UI.Adapters

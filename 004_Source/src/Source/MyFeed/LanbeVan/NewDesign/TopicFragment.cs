@@ -9,7 +9,6 @@ using Android.Graphics;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Com.AdMob.Android.Ads;
 using Almevia.Framework;
 using Almevia.Framework.Images;
 using Almevia.Framework.News;
@@ -18,16 +17,13 @@ using Almevia.Framework.News.UI;
 using Almevia.Framework.Utilities;
 using Android.Support.V4.App;
 using Android.Webkit;
-using LanbeVan;
 using Android.Util;
-using LanbeVan.Helpers;
-using LanbeVan.Navigation;
 using Android.Graphics.Drawables;
 using UrlImageViewHelper; //SetUrlDrawable
 
 namespace com.mobile.lanbevan.NewDesign
 {
-    public class TopicFragment : Android.Support.V4.App.Fragment
+    public class TopicFragment : Android.Support.V4.App.Fragment, ITopicSlideShow
     {
         private const string KEY_CONTENT = "TestFragment:Content";
         private static string LogTag = typeof(TopicFragment).Name;
@@ -39,7 +35,7 @@ namespace com.mobile.lanbevan.NewDesign
         ViewSwitcher switcher;
         ListView listView;
 
-        public DateTime LastPlayedSlide;
+        public DateTime LastPlayedSlide { get; set; }
         private Thread _slideShowThread;
         private RelativeLayout hiddenView;
 

@@ -1,0 +1,9 @@
+namespace Almevia.Framework.News.DAL
+{
+	public enum ConnectivityState
+	{
+		Unknown,
+		Connected,
+		Disconnected
+	}
+}
