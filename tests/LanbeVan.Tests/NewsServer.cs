@@ -25,8 +25,7 @@ namespace LanbeVan.Tests
 			}
 			process = Process.Start (start);
 			string line;
-			while ((line = process.StandardOutput.ReadLine ()) != null && !line.StartsWith ("Listening on http://"))
-			{
+			while ((line = process.StandardOutput.ReadLine ()) != null && !line.StartsWith ("Listening on http://")) {
 			}
 			if (line == null)
 				throw new InvalidOperationException ("the NewsServer did not start");
@@ -34,6 +33,13 @@ namespace LanbeVan.Tests
 		}
 
 		public string Data { get; private set; }
+
+		/// <summary>Changes the served news, as the newsroom does.</summary>
+		public void Change (string file, string text, string by)
+		{
+			string path = Path.Combine (Data, file);
+			File.WriteAllText (path, File.ReadAllText (path).Replace (text, by));
+		}
 		public string Proxy { get; private set; }
 
 		public void Dispose ()

@@ -50,12 +50,36 @@ namespace LanbeVan.Tests
 			return screen;
 		}
 
+		/// <summary>Waits until the phone's log (logcat.txt) holds the text.</summary>
+		public void WaitForLog (string text, int seconds = 20)
+		{
+			Stopwatch clock = Stopwatch.StartNew ();
+			while (!File.ReadAllText (Path.Combine (Data, "logcat.txt")).Contains (text)) {
+				if (clock.Elapsed.TotalSeconds > seconds)
+					throw new Xunit.Sdk.XunitException ("the phone's log does not say \"" + text + "\"");
+				Thread.Sleep (100);
+			}
+		}
+
 		/// <summary>A static member of the app, as the phone's copy of the app sees it.</summary>
 		public object Static (string type, string member, params object[] args)
 		{
 			Type declaring = context.LoadFromAssemblyName (new AssemblyName ("LanbeVan")).GetType (type, true);
 			PropertyInfo property = declaring.GetProperty (member);
 			return property != null ? property.GetValue (null) : declaring.GetMethod (member).Invoke (null, args);
+		}
+
+		public void SetStatic (string type, string field, object value)
+		{
+			context.LoadFromAssemblyName (new AssemblyName ("LanbeVan")).GetType (type, true).GetField (field).SetValue (null, value);
+		}
+
+		/// <summary>Starts a phone on the news of the server and waits for its main screen's first story.</summary>
+		public static TestPhone OnMainScreen (NewsServer server)
+		{
+			TestPhone phone = new TestPhone (server);
+			phone.WaitFor ("TextView #textViewBottom \"City council opens new market\"");
+			return phone;
 		}
 
 		class AppContext : AssemblyLoadContext

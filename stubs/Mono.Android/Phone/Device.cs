@@ -29,11 +29,16 @@ namespace Phone
 		static readonly List<KeyValuePair<BroadcastReceiver, IntentFilter>> receivers = new List<KeyValuePair<BroadcastReceiver, IntentFilter>> ();
 		static readonly List<string> events = new List<string> ();
 		static readonly object logLock = new object ();
-		static Thread uiThread;
+		static readonly Thread uiThread = new Thread (Loop) { IsBackground = true, Name = "main" };
 		static string logFile;
 		static string cameraPicture;
 		static PopupMenu popup;
 		static string crash;
+
+		static Device ()
+		{
+			uiThread.Start ();
+		}
 
 		public static Assembly App { get; private set; }
 		public static string AppFolder { get; private set; }
@@ -61,12 +66,12 @@ namespace Phone
 			PackageName = (string) XDocument.Load (Path.Combine (AppFolder, "AndroidManifest.xml")).Root.Attribute ("package");
 			if (!string.IsNullOrEmpty (proxy))
 				HttpClient.DefaultProxy = new WebProxy ("http://" + proxy);
+			// The app blocks pool threads (its ten-minute download loop, synchronous downloads): keep enough of them ready.
+			ThreadPool.SetMinThreads (64, 64);
 			Res.Load (app);
 			Type registrations = app.GetType ("Java.Interop.__TypeRegistrations");
 			if (registrations != null)
 				registrations.GetMethod ("RegisterPackages").Invoke (null, null);
-			uiThread = new Thread (Loop) { IsBackground = true, Name = "main" };
-			uiThread.Start ();
 			Post (Launch);
 			WaitIdle ();
 		}

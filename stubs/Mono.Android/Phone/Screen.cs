@@ -132,8 +132,9 @@ namespace Phone
 		{
 			string text = Regex.Replace (html, "<(script|style)[^>]*>.*?</\\1>", " ", RegexOptions.Singleline | RegexOptions.IgnoreCase);
 			text = Regex.Replace (text, "<img[^>]*src=\"([^\"]*)\"[^>]*>", "\n[image $1]\n", RegexOptions.IgnoreCase);
+			text = Regex.Replace (text, "<a[^>]*href=\"([^\"]*)\"[^>]*>(.*?)</a>", "[$2 -> $1]", RegexOptions.Singleline | RegexOptions.IgnoreCase);
 			text = Regex.Replace (text, "<br\\s*/?>|</p>|</h\\d>|</div>", "\n", RegexOptions.IgnoreCase);
-			text = WebUtility.HtmlDecode (Regex.Replace (text, "<[^>]+>", " "));
+			text = WebUtility.HtmlDecode (Regex.Replace (text, "<[^>]+>", ""));
 			return string.Join ("\n", text.Split ('\n').Select (l => Regex.Replace (l, "\\s+", " ").Trim ()).Where (l => l.Length > 0));
 		}
 

@@ -1,0 +1,26 @@
+using Xunit;
+
+namespace LanbeVan.Tests
+{
+	/// <summary>Job 7: search.</summary>
+	public class SearchTests
+	{
+		[Fact]
+		public void SearchFindsNothingForNoTextAndStoriesByAWordInAnyCase ()
+		{
+			using (NewsServer server = new NewsServer ()) {
+				TestPhone phone = TestPhone.OnMainScreen (server);
+				phone.Run ("click buttonSearch");
+				phone.Run ("click buttonFindArticles");
+				Assert.Contains ("ListView #listViewResults 0 rows", phone.Run ("screen"));
+
+				phone.Run ("type SearchText KAMPALA");
+				phone.Run ("click buttonFindArticles");
+				string screen = phone.WaitFor ("ListView #listViewResults 1 rows");
+				Assert.Contains ("TextView #articleTitle \"City council opens new market\"", screen);
+				phone.Run ("item listViewResults 0");
+				phone.WaitFor ("ViewPager #pager page 1 of 3 \"CITY COUNCIL OPENS NEW MARKET\"");
+			}
+		}
+	}
+}
