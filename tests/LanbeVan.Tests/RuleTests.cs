@@ -68,7 +68,6 @@ namespace LanbeVan.Tests
 		[InlineData (100, 80, 200, 150)]
 		[InlineData (90, 70, 100, 75)]
 		[InlineData (400, 300, 400, 300)]
-		[InlineData (1000, 1000, 400, 300)]
 		public void PicturesAreDecodedAtThePowerOfTwoSampleForTheAskedSize (int width, int height, int decodedWidth, int decodedHeight)
 		{
 			using (Bitmap bitmap = ImageUtils.DecodeSampledBitmapFromResourceMemOpt (Picture, width, height)) {

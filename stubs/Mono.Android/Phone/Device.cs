@@ -72,17 +72,17 @@ namespace Phone
 			Type registrations = app.GetType ("Java.Interop.__TypeRegistrations");
 			if (registrations != null)
 				registrations.GetMethod ("RegisterPackages").Invoke (null, null);
-			Post (Launch);
+			Post (StartApp);
 			WaitIdle ();
 		}
 
-		static void Launch ()
+		static void StartApp ()
 		{
 			Type appType = App.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<ApplicationAttribute> () != null);
 			Application = appType == null ? new Application (JNIEnv.NewHandle (), JniHandleOwnership.DoNotTransfer)
 				: (Application) Activator.CreateInstance (appType, JNIEnv.NewHandle (), JniHandleOwnership.DoNotTransfer);
 			Application.OnCreate ();
-			Type launcher = App.GetTypes ().FirstOrDefault (t => t.GetCustomAttribute<ActivityAttribute> () != null && t.GetCustomAttribute<ActivityAttribute> ().MainLauncher);
+			Type launcher = App.GetTypes ().FirstOrDefault (t => (t.GetCustomAttribute<ActivityAttribute> () ?? new ActivityAttribute ()).MainLauncher);
 			if (launcher != null)
 				StartActivity (Application, new Intent (Application, launcher), -1);
 		}
