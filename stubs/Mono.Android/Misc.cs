@@ -104,7 +104,6 @@ namespace Android.Util
 {
 	public interface IAttributeSet : IJavaObject
 	{
-		string GetAttributeValue (string namespaceUri, string name);
 	}
 
 	/// <summary>Android's log: what the app logs goes to the phone's log (its logcat file in the data folder).</summary>
@@ -113,7 +112,6 @@ namespace Android.Util
 		public static int Debug (string tag, string msg) { Phone.Device.Log (tag, msg); return 0; }
 		public static int Info (string tag, string msg) { Phone.Device.Log (tag, msg); return 0; }
 		public static int Warn (string tag, string msg) { Phone.Device.Log (tag, msg); return 0; }
-		public static int Error (string tag, string msg) { Phone.Device.Log (tag, msg); return 0; }
 	}
 }
 
@@ -162,10 +160,6 @@ namespace Java.IO
 
 		public File (File parent, string child) : this (System.IO.Path.Combine (parent.path, child))
 		{
-		}
-
-		public string Path {
-			get { return path; }
 		}
 
 		public string AbsolutePath {

@@ -80,17 +80,17 @@ namespace LanbeVan.Tests
 		public void ReplaceBitmapRecyclesTheBitmapItReplacesButNotTheDefaultImage ()
 		{
 			ImageView view = new ImageView (null);
-			Bitmap first = BitmapFactory.DecodeFile (Picture);
-			Bitmap second = BitmapFactory.DecodeFile (Picture);
+			Bitmap first = BitmapFactory.DecodeFile (Picture, null);
+			Bitmap second = BitmapFactory.DecodeFile (Picture, null);
 			view.SetImageBitmap (first);
 			view.ReplaceBitmap (second);
 			Assert.True (first.IsRecycled);
 			Assert.False (second.IsRecycled);
 			Assert.Same (second, ((Android.Graphics.Drawables.BitmapDrawable) view.Drawable).Bitmap);
 
-			Globals.DefaultItemImage = BitmapFactory.DecodeFile (Picture);
+			Globals.DefaultItemImage = BitmapFactory.DecodeFile (Picture, null);
 			view.SetImageBitmap (Globals.DefaultItemImage);
-			view.ReplaceBitmap (BitmapFactory.DecodeFile (Picture));
+			view.ReplaceBitmap (BitmapFactory.DecodeFile (Picture, null));
 			Assert.False (Globals.DefaultItemImage.IsRecycled);
 		}
 

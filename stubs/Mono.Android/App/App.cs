@@ -60,9 +60,6 @@ namespace Android.App
 	{
 		internal View Content;
 		internal bool Finishing;
-		internal Activity Caller;
-		internal int RequestCode = -1;
-		internal Result ResultCode = Result.Canceled;
 
 		public Activity ()
 		{
@@ -84,10 +81,6 @@ namespace Android.App
 
 		public virtual MenuInflater MenuInflater {
 			get { return new MenuInflater (this); }
-		}
-
-		public bool IsFinishing {
-			get { return Finishing; }
 		}
 
 		public bool RequestWindowFeature (WindowFeatures featureId)
@@ -130,11 +123,6 @@ namespace Android.App
 			Phone.Device.Finish (this);
 		}
 
-		public void SetResult (Result resultCode)
-		{
-			ResultCode = resultCode;
-		}
-
 		protected virtual void OnCreate (Bundle savedInstanceState)
 		{
 		}
@@ -147,15 +135,7 @@ namespace Android.App
 		{
 		}
 
-		protected virtual void OnPause ()
-		{
-		}
-
 		protected virtual void OnStop ()
-		{
-		}
-
-		protected virtual void OnDestroy ()
 		{
 		}
 
@@ -186,9 +166,7 @@ namespace Android.App
 		internal void PerformCreate () { OnCreate (null); }
 		internal void PerformStart () { OnStart (); }
 		internal void PerformResume () { OnResume (); }
-		internal void PerformPause () { OnPause (); }
 		internal void PerformStop () { OnStop (); }
-		internal void PerformDestroy () { OnDestroy (); }
 		internal void PerformActivityResult (int requestCode, Result resultCode, Intent data) { OnActivityResult (requestCode, resultCode, data); }
 		internal virtual void CreateOptionsMenu (IMenu menu) { OnCreateOptionsMenu (menu); }
 		internal virtual bool OptionsItemSelected (IMenuItem item) { return OnOptionsItemSelected (item); }

@@ -58,10 +58,6 @@ namespace Android.Content
 			get { return PackageManager.Instance; }
 		}
 
-		public virtual Context ApplicationContext {
-			get { return Phone.Device.Application; }
-		}
-
 		public virtual ISharedPreferences GetSharedPreferences (string name, FileCreationMode mode)
 		{
 			return SharedPreferences.Open (name);

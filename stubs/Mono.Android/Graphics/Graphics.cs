@@ -29,11 +29,6 @@ namespace Android.Graphics
 		public static Color Black { get { return new Color (0, 0, 0); } }
 		public static Color Blue { get { return new Color (0, 0, 255); } }
 		public static Color Green { get { return new Color (0, 255, 0); } }
-
-		public override string ToString ()
-		{
-			return string.Format ("#{0:x2}{1:x2}{2:x2}", R, G, B);
-		}
 	}
 
 	public class Matrix : Java.Lang.Object
@@ -49,7 +44,6 @@ namespace Android.Graphics
 
 	public class Rect : Java.Lang.Object
 	{
-		public int Left, Top, Right, Bottom;
 	}
 
 	/// <summary>The Java object behind a Bitmap: the decoded pixels.</summary>
@@ -154,11 +148,6 @@ namespace Android.Graphics
 			public Bitmap.Config InPreferredConfig;
 			public int OutWidth;
 			public int OutHeight;
-		}
-
-		public static Bitmap DecodeFile (string pathName)
-		{
-			return DecodeFile (pathName, null);
 		}
 
 		public static Bitmap DecodeFile (string pathName, Options opts)

@@ -11,11 +11,6 @@ namespace Java.Lang
 	{
 	}
 
-	public interface IRunnable : IJavaObject
-	{
-		void Run ();
-	}
-
 	public class Object : IJavaObject
 	{
 		static readonly ConcurrentDictionary<IntPtr, WeakReference<Object>> peers = new ConcurrentDictionary<IntPtr, WeakReference<Object>> ();
@@ -78,11 +73,6 @@ namespace Java.Lang
 			return wrap == null ? null : (T) wrap.Invoke (new object [] { handle, transfer });
 		}
 
-		public T JavaCast<T> () where T : class, IJavaObject
-		{
-			return this as T;
-		}
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -97,11 +87,6 @@ namespace Java.Lang
 		public static implicit operator Object (string value)
 		{
 			return value == null ? null : new String (value);
-		}
-
-		public static implicit operator Object (int value)
-		{
-			return new Integer (value);
 		}
 
 		public static explicit operator string (Object value)
@@ -137,18 +122,6 @@ namespace Java.Lang
 
 	public sealed class Integer : Object
 	{
-		readonly int value;
-
-		public Integer (int value)
-		{
-			this.value = value;
-		}
-
-		public override string ToString ()
-		{
-			return value.ToString ();
-		}
-
 		public static int HighestOneBit (int i)
 		{
 			return i <= 0 ? (i == 0 ? 0 : int.MinValue) : 1 << (31 - System.Numerics.BitOperations.LeadingZeroCount ((uint) i));
@@ -169,24 +142,11 @@ namespace Java.Lang
 		}
 	}
 
-	public class Throwable : System.Exception
-	{
-		public Throwable (string message) : base (message)
-		{
-		}
-	}
-
-	public class RuntimeException : Throwable
-	{
-		public RuntimeException (string message) : base (message)
-		{
-		}
-	}
 }
 
 namespace Java.Lang
 {
-	public class IllegalStateException : RuntimeException
+	public class IllegalStateException : Exception
 	{
 		public IllegalStateException (string message) : base (message)
 		{

@@ -191,7 +191,7 @@ namespace Phone
 				if (intent.Component.GetCustomAttribute<ActivityAttribute> () == null)
 					throw new ActivityNotFoundException ("Unable to find explicit activity class {" + PackageName + "/" + intent.Component.FullName +
 						"}; have you declared this activity in your AndroidManifest.xml?");
-				Post (() => Launch (intent, caller, requestCode));
+				Post (() => Launch (intent));
 			} else if (intent.Action == "android.media.action.IMAGE_CAPTURE") {
 				Post (() => TakePicture (intent, caller, requestCode));
 			} else if (intent.Action == Intent.ActionChooser) {
@@ -205,15 +205,11 @@ namespace Phone
 			}
 		}
 
-		static void Launch (Intent intent, Activity caller, int requestCode)
+		static void Launch (Intent intent)
 		{
 			Activity previous = Top;
 			Activity activity = (Activity) Activator.CreateInstance (intent.Component);
 			activity.Intent = intent;
-			activity.Caller = caller;
-			activity.RequestCode = requestCode;
-			if (previous != null)
-				previous.PerformPause ();
 			stack.Add (activity);
 			activity.PerformCreate ();
 			activity.PerformStart ();
@@ -229,16 +225,12 @@ namespace Phone
 					return;
 				activity.Finishing = true;
 				bool wasTop = activity == Top;
-				activity.PerformPause ();
 				stack.Remove (activity);
-				if (activity.Caller != null && stack.Contains (activity.Caller))
-					activity.Caller.PerformActivityResult (activity.RequestCode, activity.ResultCode, null);
 				if (wasTop && Top != null) {
 					Top.PerformStart ();
 					Top.PerformResume ();
 				}
 				activity.PerformStop ();
-				activity.PerformDestroy ();
 			});
 		}
 

@@ -26,10 +26,9 @@ namespace Phone
 			return Create (context, XDocument.Load (Res.File ("layout", layout)).Root);
 		}
 
-		internal static IEnumerable<KeyValuePair<string, string>> MenuItems (int menu)
+		internal static IEnumerable<string> MenuTitles (int menu)
 		{
-			return XDocument.Load (Res.File ("menu", menu)).Root.Elements ("item")
-				.Select (e => new KeyValuePair<string, string> (Name ((string) e.Attribute (android + "id")), (string) e.Attribute (android + "title")));
+			return XDocument.Load (Res.File ("menu", menu)).Root.Elements ("item").Select (e => (string) e.Attribute (android + "title"));
 		}
 
 		static string Name (string reference)
@@ -40,10 +39,9 @@ namespace Phone
 		static View Create (Context context, XElement element)
 		{
 			Type type = types.GetOrAdd (element.Name.LocalName, TypeOf);
-			Attributes attrs = new Attributes (element);
 			View view;
 			try {
-				view = (View) Activator.CreateInstance (type, context, attrs);
+				view = (View) Activator.CreateInstance (type, context, new Attributes ());
 			} catch (TargetInvocationException e) {
 				throw new InflateException ("Binary XML: Error inflating class " + element.Name.LocalName, e.InnerException);
 			}
@@ -102,19 +100,9 @@ namespace Phone
 				.FirstOrDefault (t => t.GetCustomAttributes<RegisterAttribute> (false).Any (r => r.Name == jniName));
 		}
 
+		/// <summary>The layout's attributes reach the view through the inflater (see Create), not through the set.</summary>
 		class Attributes : Java.Lang.Object, IAttributeSet
 		{
-			readonly XElement element;
-
-			internal Attributes (XElement element)
-			{
-				this.element = element;
-			}
-
-			public string GetAttributeValue (string namespaceUri, string name)
-			{
-				return (string) element.Attribute (XName.Get (name, namespaceUri ?? ""));
-			}
 		}
 	}
 }

@@ -36,17 +36,9 @@ namespace Android.Support.V4.App
 			Activity.StartActivity (intent);
 		}
 
-		public virtual void OnCreate (Bundle savedInstanceState)
-		{
-		}
-
 		public virtual Android.Views.View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
 		{
 			return null;
-		}
-
-		public virtual void OnDestroyView ()
-		{
 		}
 
 		public virtual void OnDestroy ()
@@ -86,7 +78,6 @@ namespace Android.Support.V4.App
 		{
 			fragment.Activity = activity;
 			Added.Add (fragment);
-			fragment.OnCreate (null);
 			fragment.View = fragment.OnCreateView (LayoutInflater.From (activity), container, null);
 		}
 
@@ -95,7 +86,6 @@ namespace Android.Support.V4.App
 			if (!Added.Remove (fragment))
 				return;
 			fragment.OnSaveInstanceState (new Bundle ());
-			fragment.OnDestroyView ();
 			fragment.OnDestroy ();
 		}
 	}

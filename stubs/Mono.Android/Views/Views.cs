@@ -40,7 +40,6 @@ namespace Android.Views
 	{
 		Context context;
 		internal ViewGroup ParentGroup;
-		internal Animation LastAnimation;
 
 		public View (Context context)
 		{
@@ -70,11 +69,6 @@ namespace Android.Views
 		public virtual bool Enabled { get; set; } = true;
 		public virtual string ContentDescription { get; set; }
 		public virtual ViewGroup.LayoutParams LayoutParameters { get; set; }
-		internal Color? Background { get; private set; }
-
-		public IViewParent Parent {
-			get { return ParentGroup; }
-		}
 
 		public virtual bool IsFocused {
 			get { return false; }
@@ -100,12 +94,10 @@ namespace Android.Views
 
 		public virtual void SetBackgroundColor (Color color)
 		{
-			Background = color;
 		}
 
 		public void StartAnimation (Animation animation)
 		{
-			LastAnimation = animation;
 		}
 
 		public bool Post (Action action)
@@ -130,11 +122,7 @@ namespace Android.Views
 		}
 	}
 
-	public interface IViewParent : IJavaObject
-	{
-	}
-
-	public class ViewGroup : View, IViewParent
+	public class ViewGroup : View
 	{
 		readonly List<View> children = new List<View> ();
 
@@ -175,12 +163,6 @@ namespace Android.Views
 			children.Add (child);
 		}
 
-		public virtual void RemoveView (View child)
-		{
-			if (children.Remove (child))
-				child.ParentGroup = null;
-		}
-
 		public virtual void RemoveAllViews ()
 		{
 			foreach (View child in children)
@@ -207,13 +189,6 @@ namespace Android.Views
 
 			public int Width;
 			public int Height;
-		}
-
-		public class MarginLayoutParams : LayoutParams
-		{
-			public MarginLayoutParams (int width, int height) : base (width, height)
-			{
-			}
 		}
 	}
 
@@ -249,7 +224,6 @@ namespace Android.Views
 
 	public interface IMenuItem : IJavaObject
 	{
-		int ItemId { get; }
 		Java.Lang.ICharSequence TitleFormatted { get; }
 	}
 
@@ -262,13 +236,11 @@ namespace Android.Views
 
 	class MenuItem : Java.Lang.Object, IMenuItem
 	{
-		internal MenuItem (int id, string title)
+		internal MenuItem (string title)
 		{
-			ItemId = id;
 			TitleFormatted = new Java.Lang.String (title);
 		}
 
-		public int ItemId { get; private set; }
 		public Java.Lang.ICharSequence TitleFormatted { get; private set; }
 	}
 
@@ -276,16 +248,11 @@ namespace Android.Views
 	{
 		readonly List<IMenuItem> items = new List<IMenuItem> ();
 
-		internal IMenuItem Add (int id, string title)
-		{
-			MenuItem item = new MenuItem (id, title);
-			items.Add (item);
-			return item;
-		}
-
 		public IMenuItem Add (string title)
 		{
-			return Add (0, title);
+			MenuItem item = new MenuItem (title);
+			items.Add (item);
+			return item;
 		}
 
 		public int Size ()
@@ -310,11 +277,11 @@ namespace Android.Views
 		{
 		}
 
-		/// <summary>Adds the items of a menu resource (res/menu/NAME.xml: item elements with android:id and android:title).</summary>
+		/// <summary>Adds the items of a menu resource (res/menu/NAME.xml: item elements with an android:title).</summary>
 		public void Inflate (int menuRes, IMenu menu)
 		{
-			foreach (KeyValuePair<string, string> item in Phone.Inflater.MenuItems (menuRes))
-				((Menu) menu).Add (Phone.Res.IdOf (item.Key), item.Value);
+			foreach (string title in Phone.Inflater.MenuTitles (menuRes))
+				menu.Add (title);
 		}
 	}
 
@@ -346,14 +313,14 @@ namespace Android.Views.Animations
 {
 	public class Animation : Java.Lang.Object
 	{
-		internal string Name;
 	}
 
 	public static class AnimationUtils
 	{
 		public static Animation LoadAnimation (Context context, int id)
 		{
-			return new Animation { Name = Phone.Res.Check ("anim", id) };
+			Phone.Res.Check ("anim", id);
+			return new Animation ();
 		}
 	}
 }

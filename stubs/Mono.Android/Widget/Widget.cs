@@ -81,8 +81,6 @@ namespace Android.Widget
 		public sealed class ScaleType : Java.Lang.Object
 		{
 			public static readonly ScaleType FitCenter = new ScaleType ();
-			public static readonly ScaleType CenterCrop = new ScaleType ();
-			public static readonly ScaleType FitXy = new ScaleType ();
 		}
 	}
 
@@ -103,7 +101,7 @@ namespace Android.Widget
 		public LinearLayout (Context context) : base (context) { }
 		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs) { }
 
-		public new class LayoutParams : ViewGroup.MarginLayoutParams
+		public new class LayoutParams : ViewGroup.LayoutParams
 		{
 			public LayoutParams (int width, int height) : base (width, height) { }
 		}
@@ -116,7 +114,7 @@ namespace Android.Widget
 		public RelativeLayout (Context context, IAttributeSet attrs, int defStyle) : base (context, attrs, defStyle) { }
 		protected RelativeLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public new class LayoutParams : ViewGroup.MarginLayoutParams
+		public new class LayoutParams : ViewGroup.LayoutParams
 		{
 			internal readonly Dictionary<LayoutRules, int> Rules = new Dictionary<LayoutRules, int> ();
 
