@@ -6,7 +6,7 @@ namespace LanbeVan.Tests
 	public class SearchTests
 	{
 		[Fact]
-		public void SearchFindsNothingForNoTextAndStoriesByAWordInAnyCase ()
+		public void SearchFindsNothingForNoTextEvenAfterResultsAndStoriesByAWordInAnyCase ()
 		{
 			using (NewsServer server = new NewsServer ()) {
 				TestPhone phone = TestPhone.OnMainScreen (server);
@@ -20,6 +20,11 @@ namespace LanbeVan.Tests
 				Assert.Contains ("TextView #articleTitle \"City council opens new market\"", screen);
 				phone.Run ("item listViewResults 0");
 				phone.WaitFor ("ViewPager #pager page 1 of 3 \"CITY COUNCIL OPENS NEW MARKET\"");
+
+				phone.Run ("back");
+				phone.Run ("type SearchText");
+				phone.Run ("click buttonFindArticles");
+				Assert.Contains ("ListView #listViewResults 0 rows", phone.Run ("screen"));
 			}
 		}
 	}

@@ -45,7 +45,7 @@ namespace Almevia.Framework.News.UI
 				
 				Articles =  DataManager.FindArticles(textSearch.Text).ToList();
 				
-					if(!string.IsNullOrEmpty(textSearch.Text) &&  Articles != null) {
+					if(Articles != null) {
 						
 						
 						listSearchResults.Adapter = new FeedAdapter(this,  Articles);
