@@ -1,3 +1,4 @@
+using System.Globalization;
 using Xunit;
 
 namespace LanbeVan.Tests
@@ -31,24 +32,31 @@ namespace LanbeVan.Tests
 		}
 
 		[Fact]
-		public void NightModeTextSizeAndShareWorkFromTheBarAndTheMenu ()
+		public void NightModeTextSizeAndShareWorkFromTheBarAndTheMenuInAnyLanguage ()
 		{
-			using (NewsServer server = new NewsServer ()) {
-				TestPhone phone = TestPhone.OnMainScreen (server);
-				phone.Run ("item listViewTopic 0");
-				phone.WaitFor ("WebView #webView page");
-				phone.Run ("click actionbar_item 0");
-				phone.Run ("click actionbar_item 1");
-				phone.Run ("menu A-");
-				phone.Run ("menu Night");
-				Assert.EndsWith ("javascript: changeBackground('black');\njavascript: changeText('white');\njavascript: resizeText('1.1');\n" +
-					"javascript: resizeText('1');\njavascript: changeBackground('white');\njavascript: changeText('black');", phone.Run ("html webView"));
+			// A phone whose language writes decimal commas: the page is still given 1.1, not 1,1.
+			CultureInfo culture = CultureInfo.DefaultThreadCurrentCulture;
+			CultureInfo.DefaultThreadCurrentCulture = new CultureInfo ("fr-FR");
+			try {
+				using (NewsServer server = new NewsServer ()) {
+					TestPhone phone = TestPhone.OnMainScreen (server);
+					phone.Run ("item listViewTopic 0");
+					phone.WaitFor ("WebView #webView page");
+					phone.Run ("click actionbar_item 0");
+					phone.Run ("click actionbar_item 1");
+					phone.Run ("menu A-");
+					phone.Run ("menu Night");
+					Assert.EndsWith ("javascript: changeBackground('black');\njavascript: changeText('white');\njavascript: resizeText('1.1');\n" +
+						"javascript: resizeText('1');\njavascript: changeBackground('white');\njavascript: changeText('black');", phone.Run ("html webView"));
 
-				phone.Run ("click actionbar_item 3");
-				string screen = phone.Run ("screen");
-				Assert.Contains ("opened: chooser \"Share Article\"\n  SEND com.android.email text/plain SUBJECT=share TEXT=http://www.lanbevan.example/news/648513-mobile\n\n" +
-					"The KCCA opened a new market in Kampala on Monday. President Museveni attended the opening.", screen);
-				Assert.Contains ("SEND com.facebook.katana text/plain", screen);
+					phone.Run ("click actionbar_item 3");
+					string screen = phone.Run ("screen");
+					Assert.Contains ("opened: chooser \"Share Article\"\n  SEND com.android.email text/plain SUBJECT=share TEXT=http://www.lanbevan.example/news/648513-mobile\n\n" +
+						"The KCCA opened a new market in Kampala on Monday. President Museveni attended the opening.", screen);
+					Assert.Contains ("SEND com.facebook.katana text/plain", screen);
+				}
+			} finally {
+				CultureInfo.DefaultThreadCurrentCulture = culture;
 			}
 		}
 	}

@@ -367,7 +367,7 @@ namespace Almevia.Framework.News.UI.Fragments
 			if(size != ArticleActivity.TextSize)
 				ArticleActivity.TextSize = size;
 			Activity.RunOnUiThread(()=>{
-				webview.LoadUrl(string.Format("javascript:resizeText('{0}');",size));
+				webview.LoadUrl(string.Format(System.Globalization.CultureInfo.InvariantCulture, "javascript:resizeText('{0}');",size));
 			});
 		}
 		
