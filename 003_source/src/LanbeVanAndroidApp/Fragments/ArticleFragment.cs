@@ -83,19 +83,10 @@ namespace Almevia.Framework.News.UI.Fragments
 					});
                     try
                     {
-						string url = articleRetrieveUrl + ArticleTitle;
-                        
 						article = DataManager.GetArticle(ArticleVisionID);
 						string body = article.Body;
 						JsonValue jv = article.Author;
-						string image = article.Image;
-                    
-						body = article.Body;
-						jv = article.Author;
-						image = article.Image;
-						body = article.Body;
-						jv = article.Author;
-						image = "http://src.sencha.io/640/480/" + article.Image;
+						string image = "http://src.sencha.io/640/480/" + article.Image;
 
 						if(!string.IsNullOrEmpty(article.Image))
 						{
@@ -114,9 +105,7 @@ namespace Almevia.Framework.News.UI.Fragments
 						int y = screen.Height;
 
 						string articleDate = Globals.GetPrettyDate(article.DateCreated);
-						string html = string.Empty;
-						html = string.Empty;
-						html =  "<br/><h2>" + ArticleTitle  + "</h2>"; 
+						string html =  "<br/><h2>" + ArticleTitle  + "</h2>"; 
 						html += "<font size=\"" + (2 + ArticleActivity.TextSize)  + "em\" color=\"Gray\"> " + (string)jv + "   - " +articleDate + "</font>" ;
 						
 						html += string.Empty + (System.Uri.IsWellFormedUriString(article.Image,UriKind.Absolute) == true ? ( "<img  width=\"" + 100 + "%\" src=\"" + image + "\"            alt=\"\"/>") : string.Empty) + string.Empty;
@@ -326,7 +315,7 @@ namespace Almevia.Framework.News.UI.Fragments
 			}
 			
 			
-			Intent chooserIntent = Intent.CreateChooser(targetedShareIntents[0] as Intent, "Share Article");
+			Intent chooserIntent = Intent.CreateChooser(targetedShareIntents[0], "Share Article");
 			chooserIntent.PutExtra (Intent.ExtraInitialIntents, targetedShareIntents.ToArray ());
 			StartActivity(chooserIntent);
 		}
