@@ -18,13 +18,13 @@ namespace Almevia.Framework.News.Utilities
     /// </summary>
     public class ArticleFragmentWebViewClient : WebViewClient
     {
-        private readonly ArticleFragment _activity;
+        private readonly ArticleFragment _fragment;
 		 private readonly ProgressBar _progress;
 		 
         int mode;
-        public ArticleFragmentWebViewClient(ArticleFragment activity, ProgressBar progress)
+        public ArticleFragmentWebViewClient(ArticleFragment fragment, ProgressBar progress)
              {
-             	_activity = activity;
+             	_fragment = fragment;
              	_progress = progress;
              }
 
@@ -54,14 +54,14 @@ namespace Almevia.Framework.News.Utilities
         	try{
             base.OnPageFinished(view, url);
             mode = 1;
-            _activity.SetNightMode(ArticleActivity.NightMode);
-            _activity.SetFontSize(ArticleActivity.TextSize);
+            _fragment.SetNightMode(ArticleActivity.NightMode);
+            _fragment.SetFontSize(ArticleActivity.TextSize);
             
             //##Keep web view non-visible while loading
             System.Threading.ThreadPool.QueueUserWorkItem((g) => {
             	System.Threading.Thread.Sleep(200);
             	try{
-            	_activity.Activity.RunOnUiThread(() => {
+            	_fragment.Activity.RunOnUiThread(() => {
             		if(view !=null){
             			view.Visibility=ViewStates.Visible;
             		}
