@@ -10,7 +10,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using com.mobile.lanbevan;
-using Ralvotia = com.mobile.lanbevan;
 using Almevia.Framework;
 using Almevia.Framework.Images;
 using Almevia.Framework.News.DAL;
@@ -166,8 +165,8 @@ namespace com.mobile.ralvotia.UI.Fragments
 
         private void SetupViews(ViewSwitcher switcher)
         {
-            var switcherParent = switcher.FindViewById<LinearLayout>(Ralvotia.Resource.Id.l1);
-            var switcherParent2 = switcher.FindViewById<LinearLayout>(Ralvotia.Resource.Id.l2);
+            var switcherParent = switcher.FindViewById<LinearLayout>(Resource.Id.l1);
+            var switcherParent2 = switcher.FindViewById<LinearLayout>(Resource.Id.l2);
 
             var hidden = Android.Views.LayoutInflater.From(Activity).Inflate(Resource.Layout.feed_item_scoller, null);
             _vsImage1 = hidden.FindViewById<ImageView>(Resource.Id.recipeImage);
@@ -541,11 +540,11 @@ namespace com.mobile.ralvotia.UI.Fragments
                 ViewHolder holder;
                 if (convertView == null)
                 {
-                    convertView = mLayoutInflater.Inflate(Ralvotia.Resource.Layout.feed_item, parent, false);
+                    convertView = mLayoutInflater.Inflate(Resource.Layout.feed_item, parent, false);
 
                     holder = new ViewHolder();
-                    holder.Title = (TextView)convertView.FindViewById(Ralvotia.Resource.Id.textView);                   
-                    holder.ItemImage = (ImageView)convertView.FindViewById(Ralvotia.Resource.Id.item_image);
+                    holder.Title = (TextView)convertView.FindViewById(Resource.Id.textView);                   
+                    holder.ItemImage = (ImageView)convertView.FindViewById(Resource.Id.item_image);
 
                     convertView.Tag = holder;
                 }
