@@ -49,10 +49,10 @@ namespace com.mobile.ralvotia.UI.Fragments
             if (newConfig.Orientation == Android.Content.Res.Orientation.Landscape)
             {
                 Console.WriteLine("@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@@landscape");
-                switcher.LayoutParameters.Height = -1;
+                switcher.LayoutParameters.Height = ViewGroup.LayoutParams.MatchParent;
                 switcher.LayoutParameters.Width = MainActivity.Width / 2;
 
-                var p = new RelativeLayout.LayoutParams(MainActivity.Width / 2, -1);
+                var p = new RelativeLayout.LayoutParams(MainActivity.Width / 2, ViewGroup.LayoutParams.MatchParent);
                 p.AddRule(LayoutRules.RightOf, switcher.Id);
                 p.AddRule(LayoutRules.Below, topicTitle.Id);
                 listParent.LayoutParameters = p;
@@ -63,7 +63,7 @@ namespace com.mobile.ralvotia.UI.Fragments
                 switcher.LayoutParameters.Height = MainActivity.Height / 3;
                 switcher.LayoutParameters.Width = MainActivity.Width;
 
-                var p = new RelativeLayout.LayoutParams(-1, MainActivity.Width);
+                var p = new RelativeLayout.LayoutParams(ViewGroup.LayoutParams.MatchParent, MainActivity.Width);
                 p.AddRule(LayoutRules.Below, switcher.Id);
                 listParent.LayoutParameters = p;
             }
