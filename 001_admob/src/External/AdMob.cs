@@ -349,9 +349,9 @@ namespace Com.Google.Ads.Mediation
 	}
 
 
-	public class IntersitionalDismissScreenEventArgs : EventArgs
+	public class InterstitialDismissScreenEventArgs : EventArgs
 	{
-		public IntersitionalDismissScreenEventArgs (global::Com.Google.Ads.Mediation.IMediationInterstitialAdapter p0)
+		public InterstitialDismissScreenEventArgs (global::Com.Google.Ads.Mediation.IMediationInterstitialAdapter p0)
 		{
 			this.p0 = p0;
 		}
@@ -362,9 +362,9 @@ namespace Com.Google.Ads.Mediation
 		}
 	}
 
-	public class IntersitionalFailedToReceiveAdEventArgs : EventArgs
+	public class InterstitialFailedToReceiveAdEventArgs : EventArgs
 	{
-		public IntersitionalFailedToReceiveAdEventArgs (global::Com.Google.Ads.Mediation.IMediationInterstitialAdapter p0, global::Com.Google.Ads.AdRequest.ErrorCode p1)
+		public InterstitialFailedToReceiveAdEventArgs (global::Com.Google.Ads.Mediation.IMediationInterstitialAdapter p0, global::Com.Google.Ads.AdRequest.ErrorCode p1)
 		{
 			this.p0 = p0;
 			this.p1 = p1;
