@@ -42,6 +42,18 @@ namespace LanbeVan.Tests
 		}
 
 		[Fact]
+		public void ATapOnTheSlideshowBeforeItMovesOnOpensTheFirstStoryItShows ()
+		{
+			using (NewsServer server = new NewsServer ()) {
+				TestPhone phone = new TestPhone (server);
+				phone.SetStatic ("com.mobile.lanbevan.MainApp", "TransitionTime", 600000);
+				phone.WaitFor ("ScrollingTextView #test_text \"City council opens new market\"");
+				phone.Run ("click main_viewSwitcher");
+				phone.WaitFor ("ViewPager #pager page 1 of 3 \"CITY COUNCIL OPENS NEW MARKET\"");
+			}
+		}
+
+		[Fact]
 		public void ImageAdsRotateAndATapOpensTheShownAdsLink ()
 		{
 			using (NewsServer server = new NewsServer ()) {

@@ -288,11 +288,8 @@ namespace com.mobile.lanbevan.NewDesign
                 {
                     try
                     {
-                        var index = _currentArticleIndex % (Articles.Count) - 2;
-                        if (index < 0)
-                        {
-                            index = Articles.Count + index;
-                        }
+                        // the switcher shows the article loaded two steps back (the first one until then)
+                        var index = Math.Max(_currentArticleIndex - 2, 0) % Articles.Count;
                         if (index >= 0 && index < Articles.Count)
                         {
                             var article = Articles[index];
