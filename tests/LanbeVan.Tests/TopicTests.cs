@@ -66,5 +66,17 @@ namespace LanbeVan.Tests
 				Assert.Contains ("opened: VIEW http://www.lanbevan.example/offers/2", phone.Run ("screen"));
 			}
 		}
+
+		[Fact]
+		public void ATapOnTheOnlyImageAdOpensItsLink ()
+		{
+			using (NewsServer server = new NewsServer ()) {
+				server.Change ("ads.txt", "http://www.lanbevan.example/ads/2.png http://www.lanbevan.example/offers/2", "");
+				TestPhone phone = TestPhone.OnMainScreen (server);
+				phone.WaitFor ("ViewSwitcher #viewSwitcherAd1 size fillx50\n      LinearLayout #llViewSwitcherAd1\n        ImageView bitmap 320x50", 25);
+				phone.Run ("click viewSwitcherAd1");
+				Assert.Contains ("opened: VIEW http://www.lanbevan.example/offers/1", phone.Run ("screen"));
+			}
+		}
 	}
 }

@@ -217,11 +217,8 @@ namespace com.mobile.lanbevan
             {
                 try
                 {
-                    var index = _currentAdIndex%Ads.Count - 2;
-                    if (index < 0)
-                    {
-                        index = Ads.Count + index;
-                    }
+                    // the switcher shows the ad loaded two steps back
+                    var index = Math.Max(_currentAdIndex - 2, 0)%Ads.Count;
                     if (index >= 0 && index < Ads.Count)
                     {
                         ImageAd ad = Ads[index];
