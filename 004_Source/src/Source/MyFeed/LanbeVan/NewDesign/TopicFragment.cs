@@ -80,7 +80,7 @@ namespace com.mobile.lanbevan.NewDesign
 
             public override long GetItemId(int position)
             {
-                return Convert.ToInt64(_articleList[position].Id);
+                return _articleList[position].Id;
             }
 
             void ImageDownload(int position, ViewHolder mVHolder)
@@ -98,7 +98,6 @@ namespace com.mobile.lanbevan.NewDesign
                                                                                                                                                                                         var path2 = ImageLoader.DefaultRequestFile(uri, iw);
                                                                                                                                                                                         try
                                                                                                                                                                                         {
-                                                                                                                                                                                            Rect dstRect = new Rect();
                                                                                                                                                                                             using (var bitmap = ImageUtils.DecodeSampledBitmapFromResourceMemOpt(path2, 100, 80))
                                                                                                                                                                                             {
                                                                                                                                                                                                 _activity.RunOnUiThread(() =>{
@@ -114,7 +113,6 @@ namespace com.mobile.lanbevan.NewDesign
                                                                                                                                                                                     }));
                                     try
                                     {
-                                        Rect dstRect = new Rect();
                                         using (var bitmap = ImageUtils.DecodeSampledBitmapFromResourceMemOpt(path, 100, 80))
                                         {
                                             _activity.RunOnUiThread(() =>
@@ -141,7 +139,6 @@ namespace com.mobile.lanbevan.NewDesign
                         }
                         try
                         {
-                            Rect dstRect = new Rect();
                             using (var bitmap = ImageUtils.DecodeSampledBitmapFromResourceMemOpt(path, 100, 80))
                             {
                                 _activity.RunOnUiThread(() =>
@@ -264,7 +261,7 @@ namespace com.mobile.lanbevan.NewDesign
                 Articles = MainFragmentAdapter.ArticleCache.Get(_category.VisionID).ToList();
                 listView = view.FindViewById<ListView>(Resource.Id.listViewTopic);
                 switcher = view.FindViewById<ViewSwitcher>(Resource.Id.main_viewSwitcher);
-                switcher.LayoutParameters.Height = (int)(MainActivity.Height / 3);
+                switcher.LayoutParameters.Height = MainActivity.Height / 3;
                 listView.Adapter = new FeedAdapter(Activity, Articles);
                 AdjustViews(Resources.Configuration);
                 listView.ItemClick += (sender, e) =>
@@ -279,10 +276,6 @@ namespace com.mobile.lanbevan.NewDesign
                     Activity.StartActivity(intent);
 
                 };
-                var layout = LayoutInflater.From(Activity).Inflate(Resource.Layout.TestCellView, null);
-                var _view = layout.FindViewById<ImageView>(Resource.Id.test_image);
-                _view.SetBackgroundColor(Color.Green);
-                var _view2 = layout.FindViewById<TextView>(Resource.Id.test_text);
                 switcher.SetAnimateFirstView(true);
                 switcher.Click += (sender, e) =>
                 {
