@@ -531,6 +531,9 @@ namespace com.mobile.lanbevan
                 }
             });
 
+            // with no news yet, fetch them first, so that the refresh below hides the "Updating" strip, as on later starts
+            if (DataManager.NumberOfArticles == 0)
+                DataManager.UpdateData(null);
             UpdateUI();
 
             if (!startDownloadThread) {

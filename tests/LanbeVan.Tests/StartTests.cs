@@ -30,6 +30,15 @@ namespace LanbeVan.Tests
 		}
 
 		[Fact]
+		public void OnTheFirstStartTheUpdatingStripGoesOnceTheNewsAreIn ()
+		{
+			using (NewsServer server = new NewsServer ()) {
+				TestPhone phone = TestPhone.OnMainScreen (server);
+				phone.WaitFor ("Button #buttonReport \"Report\"\n    TitlePageIndicator #titles");
+			}
+		}
+
+		[Fact]
 		public void MainScreenShowsTheLoadingPageThenAPageACategory ()
 		{
 			using (NewsServer server = new NewsServer ()) {
