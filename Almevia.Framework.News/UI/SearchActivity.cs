@@ -79,7 +79,7 @@ namespace Almevia.Framework.News.UI
 
 	        public override long GetItemId(int position)
 	        {
-	            return Convert.ToInt64(_articleList[position].Id);
+	            return _articleList[position].Id;
 	        }
 	 
 			private class ViewHolder : Java.Lang.Object {
