@@ -138,6 +138,12 @@ namespace Almevia.Framework.News.UI
 			ThreadPool.QueueUserWorkItem((h)=>{
 				string ArticleVisionId = Intent.GetStringExtra("ArticleID");
 				Article article = DataManager.GetArticle(ArticleVisionId);
+				if(article == null)
+				{
+					// the story left the news in a refresh after it was listed: back to the list
+					RunOnUiThread(Finish);
+					return;
+				}
 				
 				FragmentAdapter = new ArticleFragmentAdapter(this.SupportFragmentManager,article.CategoryID);
 				
