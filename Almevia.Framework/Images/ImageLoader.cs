@@ -27,7 +27,7 @@ namespace Almevia.Framework.Images
 
 		static string FileOf(Uri uri)
 		{
-			using (SHA1 sha = SHA1.Create())
+			using (SHA256 sha = SHA256.Create())
 				return Path.Combine(Folder, string.Concat(sha.ComputeHash(Encoding.UTF8.GetBytes(uri.ToString())).Select(b => b.ToString("x2"))));
 		}
 
